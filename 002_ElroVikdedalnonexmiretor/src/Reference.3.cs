@@ -1,4 +1,4 @@
-namespace ElroVik.de.dalnonex.miretor {
+namespace PelriVio.de.dalnonex.miretor {
     using System.Xml.Schema;
     using System.Xml.Serialization;
 

@@ -1,4 +1,4 @@
-namespace ElroVik.de.dalnonex.miretor {
+namespace PelriVio.de.dalnonex.miretor {
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18060")]

@@ -1,4 +1,4 @@
-namespace ElroVik.de.dalnonex.miretor {
+namespace PelriVio.de.dalnonex.miretor {
     using System.Diagnostics;
     using System.Web.Services;
     using System.ComponentModel;
@@ -65,7 +65,7 @@ namespace ElroVik.de.dalnonex.miretor {
         
         /// <remarks/>
         public buchungObj() {
-            this.Url = global::ElroVik.Properties.Settings.Default.LabelWin2Miretor_de_dalnonex_miretor_virsoapmanagedService;
+            this.Url = global::PelriVio.Properties.Settings.Default.LabelWin2Miretor_de_dalnonex_miretor_virsoapmanagedService;
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;

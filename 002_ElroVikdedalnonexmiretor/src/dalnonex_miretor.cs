@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace ElroVik.de.dalnonex.miretor {
+namespace PelriVio.de.dalnonex.miretor {
     using System.Diagnostics;
     using System.Xml.Serialization;
     

@@ -6,7 +6,7 @@ using System.ComponentModel;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 
-namespace ElroVik.de.dalnonex.miretor {
+namespace PelriVio.de.dalnonex.miretor {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
     [DebuggerStepThroughAttribute()]
     [DesignerCategoryAttribute("code")]
@@ -40,7 +40,7 @@ namespace ElroVik.de.dalnonex.miretor {
         private bool useDefaultCredentialsSetExplicitly;
         
         public eventprocessObj() {
-            this.Url = ElroVik.Properties.Settings.Default.LabelWin2Miretor_de_dalnonex_miretor_virsoapmanagedService;
+            this.Url = PelriVio.Properties.Settings.Default.LabelWin2Miretor_de_dalnonex_miretor_virsoapmanagedService;
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;
