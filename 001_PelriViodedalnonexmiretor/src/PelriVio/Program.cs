@@ -274,6 +274,7 @@ namespace PelriVio {
             // sent or written.
             de.dalnonex.miretor.EpBst_EpBstRow[] webServParams2 = new de.dalnonex.miretor.EpBst_EpBstRow[dtEpBst.Rows.Count];
             de.dalnonex.miretor.EpBst_EpBstErrRow[] webServErrors;
+            DateTime dtmVon, dtmBis; // Zeiten der Zeile; die statischen Felder behalten den abgefragten Zeitraum
 
             for (int nIndex = 0; nIndex < dtEpBst.Rows.Count; nIndex++)
             {
@@ -282,8 +283,8 @@ namespace PelriVio {
 
                 try
                 {
-                    // This assigns the static range fields, so after the loop they hold the dates
-                    // of the last row converted.
+                    // These are the row's own dates. The static range fields keep the requested
+                    // range for the next SQL file.
                     dtmVon = System.Convert.ToDateTime(drIndex["TerminVon"]);
                     System.Convert.ToDateTime(drIndex["TerminBis"]);
                     dtmBis = System.Convert.ToDateTime(drIndex["TerminBis"]);
