@@ -1,8 +1,10 @@
 using System;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Threading;
+using System.Xml;
 using Xunit;
 
 // Die Laeufe teilen Konsole, Arbeitsordner und die statischen Felder des Programms.
@@ -28,6 +30,20 @@ namespace PelriVio.Tests
             return Path.Combine(di.FullName, "stubs");
         }
 
+        // Mono's settings provider reads the entry assembly's config, and a test host has none.
+        // So the values of the program's App.config (the tests' config file) are loaded here.
+        public static void LadeEinstellungen()
+        {
+            PelriVio.Properties.Settings s = PelriVio.Properties.Settings.Default;
+            XmlDocument xd = new XmlDocument();
+            xd.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+            foreach (XmlElement xe in xd.SelectNodes("/configuration/*/PelriVio.Properties.Settings/setting"))
+            {
+                String sName = xe.GetAttribute("name");
+                s[sName] = TypeDescriptor.GetConverter(s.Properties[sName].PropertyType).ConvertFromInvariantString(xe["value"].InnerText);
+            }
+        }
+
         // Legt den Arbeitsordner an und macht ihn zum aktuellen Verzeichnis.
         public static String NeuerOrdner()
         {
@@ -50,6 +66,7 @@ namespace PelriVio.Tests
             }
             Environment.SetEnvironmentVariable("ODBCINI", Path.Combine(sStubs, "odbc.ini"));
             Environment.CurrentDirectory = sDir;
+            LadeEinstellungen();
             return sDir;
         }
 

@@ -29,6 +29,7 @@ namespace PelriVio.Tests
             // ersten Datei liegt.
             Assert.Equal(new String[] {
                 "0\t0\t1001\tP-100\t01.03.2027 08:00:00\t01.03.2027 16:30:00\t01.03.2027 16:30:00\t0\tPersNr=1001, TerminId=2, status=geplant\t0\tUmbau Halle 3\t0\tBuchung\t10115\tBerlin\tInvalidenstr. 1\tFalse",
+                "0\t0\t\tP-220\t03.03.2027 10:00:00\t03.03.2027 14:00:00\t03.03.2027 14:00:00\t0\tPersNr=, TerminId=8, status=offen\t0\tDach Lagerhalle\t0\tBuchung\t04109\tLeipzig\tMarkt 1\tFalse",
                 "0\t0\t1002\tP-210\t05.03.2027 07:30:00\t05.03.2027 11:00:00\t05.03.2027 11:00:00\t0\tPersNr=1002, TerminId=3, status=bestaetigt\t0\tElektrik Neubau\t0\tBuchung\t80331\tMuenchen\tMarienplatz 8\tFalse",
                 "1\t0\t1003\tW-300\t02.03.2027 09:00:00\t02.03.2027 10:00:00\t02.03.2027 10:00:00\t0\tPersNr=1003, TerminId=5, status=geplant\t0\tWartung Heizung\t0\tBuchung\t50667\tKoeln\tDomkloster 4\tFalse",
                 "1\t0\t1001\tW-310\t07.03.2027 13:00:00\t07.03.2027 15:00:00\t07.03.2027 15:00:00\t0\tPersNr=1001, TerminId=6, status=geplant\t0\tWartung Klimaanlage\t0\tBuchung\t20095\tHamburg\tJungfernstieg 2\tFalse",
@@ -50,6 +51,7 @@ namespace PelriVio.Tests
         public void FehlendeSqlDateiMeldetDenLesefehler()
         {
             Lauf.NeuerOrdner();
+            String sAlt = PelriVio.Properties.Settings.Default.SQLFiles;
             PelriVio.Properties.Settings.Default["SQLFiles"] = "Abf_Regie.sql,Abf_Fehlt.sql";
             try
             {
@@ -59,7 +61,7 @@ namespace PelriVio.Tests
             }
             finally
             {
-                PelriVio.Properties.Settings.Default.Reload();
+                PelriVio.Properties.Settings.Default["SQLFiles"] = sAlt;
             }
         }
     }
