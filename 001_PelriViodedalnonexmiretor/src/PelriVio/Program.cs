@@ -348,7 +348,7 @@ namespace PelriVio {
                 catch (Exception ex)
                 {
                     Console.WriteLine("Fehler beim Senden der Daten: " + ex.Message);
-                    return;
+                    throw; // Main bricht den Lauf ab
                 }
                 finally
                 {
@@ -360,8 +360,8 @@ namespace PelriVio {
                     }
                 }
                 // The output file is written only after a successful send. If the send fails, the
-                // method returns before this point, and for the first file that leaves any
-                // previous output untouched.
+                // method throws before this point and Main stops the run, and for the first file
+                // that leaves any previous output untouched.
                 try
                 {
 
