@@ -6,7 +6,7 @@
 # An output file given relative to where the command was typed lands there.
 set -euo pipefail
 hier=$(cd "$(dirname "$0")" && pwd)
-projekt="$hier/../001_PelriViodedalnonexmiretor/src/PelriVio"
+projekt="$hier/../src/PelriVio"
 ausgabe="$projekt/bin/Debug/net48"
 dotnet build "$projekt" -v q --nologo >/dev/null
 rm -f "$ausgabe/termine.db"
