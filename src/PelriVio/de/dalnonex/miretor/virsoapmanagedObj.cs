@@ -133,7 +133,7 @@ namespace PelriVio.de.dalnonex.miretor {
         }
         
         /// <remarks/>
-        public string Url {
+        public new string Url {
             get {
                 return base.Url;
             }
@@ -148,7 +148,7 @@ namespace PelriVio.de.dalnonex.miretor {
         }
         
         /// <remarks/>
-        public bool UseDefaultCredentials {
+        public new bool UseDefaultCredentials {
             get {
                 return base.UseDefaultCredentials;
             }
