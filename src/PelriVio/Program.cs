@@ -128,7 +128,7 @@ namespace PelriVio {
                 {
                     // Von2Bis defaults to 6, so with no dates given the range runs from today to
                     // six days later.
-                    Double dbl = (double)System.Convert.ToDouble(global::PelriVio.Properties.Settings.Default["Von2Bis"]);
+                    Double dbl = System.Convert.ToDouble(global::PelriVio.Properties.Settings.Default["Von2Bis"]);
                     dtmBis = DateTime.Today.AddDays(dbl);
                 }
                 catch (Exception ex)
@@ -272,21 +272,20 @@ namespace PelriVio {
             // The array has one slot per result row, including rows whose dates fail to convert.
             // Those slots keep a freshly constructed row without the fields below and are still
             // sent or written.
-            de.dalnonex.miretor.EpBst_EpBstRow[] webServParams2 = new de.dalnonex.miretor.EpBst_EpBstRow[dtEpBst.Rows.Count];
+            de.dalnonex.miretor.EpBst_EpBstRow[] webServParams = new de.dalnonex.miretor.EpBst_EpBstRow[dtEpBst.Rows.Count];
             de.dalnonex.miretor.EpBst_EpBstErrRow[] webServErrors;
-            DateTime dtmVon, dtmBis; // Zeiten der Zeile; die statischen Felder behalten den abgefragten Zeitraum
+            DateTime dtmVon, dtmBis;
 
             for (int nIndex = 0; nIndex < dtEpBst.Rows.Count; nIndex++)
             {
                 DataRow drIndex = dtEpBst.Rows[nIndex];
-                webServParams2[nIndex] = new de.dalnonex.miretor.EpBst_EpBstRow();
+                webServParams[nIndex] = new de.dalnonex.miretor.EpBst_EpBstRow();
 
                 try
                 {
                     // These are the row's own dates. The static range fields keep the requested
                     // range for the next SQL file.
                     dtmVon = System.Convert.ToDateTime(drIndex["TerminVon"]);
-                    System.Convert.ToDateTime(drIndex["TerminBis"]);
                     dtmBis = System.Convert.ToDateTime(drIndex["TerminBis"]);
                 }
                 catch (Exception ex)
@@ -297,25 +296,25 @@ namespace PelriVio {
                     continue;
                 }
 
-                webServParams2[nIndex].iFirId = iFirObjId;
-                webServParams2[nIndex].cMarFId = drIndex["PersNr"].ToString().Trim();
-                webServParams2[nIndex].cBstFId = drIndex["ProjNr"].ToString().Trim();
-                webServParams2[nIndex].dtmEpAb = dtmVon;
-                webServParams2[nIndex].dtmEpBis = dtmBis;
-                webServParams2[nIndex].cEpTyp = sDefEpTyp;
+                webServParams[nIndex].iFirId = iFirObjId;
+                webServParams[nIndex].cMarFId = drIndex["PersNr"].ToString().Trim();
+                webServParams[nIndex].cBstFId = drIndex["ProjNr"].ToString().Trim();
+                webServParams[nIndex].dtmEpAb = dtmVon;
+                webServParams[nIndex].dtmEpBis = dtmBis;
+                webServParams[nIndex].cEpTyp = sDefEpTyp;
                 // This text combines employee number, appointment id and status, so each entry can
                 // be traced back to its source row.
-                webServParams2[nIndex].cEpFId = "PersNr=" + drIndex["PersNr"].ToString().Trim() + ", TerminId=" + drIndex["TerminId"].ToString().Trim() + ", status=" + drIndex["status"].ToString().Trim();
+                webServParams[nIndex].cEpFId = "PersNr=" + drIndex["PersNr"].ToString().Trim() + ", TerminId=" + drIndex["TerminId"].ToString().Trim() + ", status=" + drIndex["status"].ToString().Trim();
                 // A setting of "?" sends the text of DBNull instead of the literal question mark.
                 // The same rule applies to KstBez and EvmBez.
-                webServParams2[nIndex].cBstEzBez = (sDefEzBez == "?" ? (String)(Convert.ToString(DBNull.Value)) : sDefEzBez);
-                webServParams2[nIndex].cBstBez = drIndex["ProjBezeichnung"].ToString().Trim();
-                webServParams2[nIndex].cBstKstBez = (sDefKstBez == "?" ? (String)(Convert.ToString(DBNull.Value)) : sDefKstBez);
-                webServParams2[nIndex].cBstEvmBez = (sDefEvmBez == "?" ? (String)(Convert.ToString(DBNull.Value)) : sDefEvmBez);
-                webServParams2[nIndex].cBstPlz = drIndex["PLZ"].ToString().Trim();
-                webServParams2[nIndex].cBstOrt = drIndex["Ort"].ToString().Trim();
-                webServParams2[nIndex].cBstStr = drIndex["Strasse"].ToString().Trim();
-                webServParams2[nIndex].lBstOrten = lDefOrten;
+                webServParams[nIndex].cBstEzBez = (sDefEzBez == "?" ? Convert.ToString(DBNull.Value) : sDefEzBez);
+                webServParams[nIndex].cBstBez = drIndex["ProjBezeichnung"].ToString().Trim();
+                webServParams[nIndex].cBstKstBez = (sDefKstBez == "?" ? Convert.ToString(DBNull.Value) : sDefKstBez);
+                webServParams[nIndex].cBstEvmBez = (sDefEvmBez == "?" ? Convert.ToString(DBNull.Value) : sDefEvmBez);
+                webServParams[nIndex].cBstPlz = drIndex["PLZ"].ToString().Trim();
+                webServParams[nIndex].cBstOrt = drIndex["Ort"].ToString().Trim();
+                webServParams[nIndex].cBstStr = drIndex["Strasse"].ToString().Trim();
+                webServParams[nIndex].lBstOrten = lDefOrten;
             }
             if (!lTest)
             {
@@ -342,7 +341,7 @@ namespace PelriVio {
 
                     // The service returns rejected rows in webServErrors and a status text in
                     // sError. The text is echoed to the console.
-                    vsoVir.EpBst(webServParams2, out webServErrors, out sError); // Webservice-Ausführung
+                    vsoVir.EpBst(webServParams, out webServErrors, out sError); // Webservice-Ausführung
                     Console.WriteLine(sError);
                 }
                 catch (Exception ex)
@@ -407,28 +406,28 @@ namespace PelriVio {
                 {
                     using (StreamWriter sw = new StreamWriter(sErrLog, append, System.Text.Encoding.GetEncoding(sCodePage)))
                     {
-                        for (int nIndex = 0; nIndex < webServParams2.Length; nIndex++)
+                        for (int nIndex = 0; nIndex < webServParams.Length; nIndex++)
                         {
                             // In test mode each line starts with the index of the SQL file it came
                             // from, so lines can be grouped by query. This adds one extra leading
                             // column compared with the live error format.
                             sw.WriteLine(dateinummer.ToString() + '\t' +
-                                         webServParams2[nIndex].iFirId.ToString() + '\t' +
-                                         webServParams2[nIndex].cMarFId + '\t' +
-                                         webServParams2[nIndex].cBstFId + '\t' +
-                                         webServParams2[nIndex].dtmEpAb.ToString() + '\t' +
-                                         webServParams2[nIndex].dtmEpBis.ToString() + '\t' +
-                                         webServParams2[nIndex].dtmEpBis.ToString() + '\t' +
-                                         webServParams2[nIndex].cEpTyp + '\t' +
-                                         webServParams2[nIndex].cEpFId + '\t' +
-                                         webServParams2[nIndex].cBstEzBez + '\t' +
-                                         webServParams2[nIndex].cBstBez + '\t' +
-                                         webServParams2[nIndex].cBstKstBez + '\t' +
-                                         webServParams2[nIndex].cBstEvmBez + '\t' +
-                                         webServParams2[nIndex].cBstPlz + '\t' +
-                                         webServParams2[nIndex].cBstOrt + '\t' +
-                                         webServParams2[nIndex].cBstStr + '\t' +
-                                         webServParams2[nIndex].lBstOrten.ToString());
+                                         webServParams[nIndex].iFirId.ToString() + '\t' +
+                                         webServParams[nIndex].cMarFId + '\t' +
+                                         webServParams[nIndex].cBstFId + '\t' +
+                                         webServParams[nIndex].dtmEpAb.ToString() + '\t' +
+                                         webServParams[nIndex].dtmEpBis.ToString() + '\t' +
+                                         webServParams[nIndex].dtmEpBis.ToString() + '\t' +
+                                         webServParams[nIndex].cEpTyp + '\t' +
+                                         webServParams[nIndex].cEpFId + '\t' +
+                                         webServParams[nIndex].cBstEzBez + '\t' +
+                                         webServParams[nIndex].cBstBez + '\t' +
+                                         webServParams[nIndex].cBstKstBez + '\t' +
+                                         webServParams[nIndex].cBstEvmBez + '\t' +
+                                         webServParams[nIndex].cBstPlz + '\t' +
+                                         webServParams[nIndex].cBstOrt + '\t' +
+                                         webServParams[nIndex].cBstStr + '\t' +
+                                         webServParams[nIndex].lBstOrten.ToString());
                         }
                     }
                 }
